@@ -404,7 +404,6 @@ namespace TW2
 			erkekOlgunlukPuani[168]= 999 ;
 			erkekOlgunlukPuani[169]= 999 ;
 			erkekOlgunlukPuani[170]= 1000 ;
-			int a = 0;
 
 			kadinOlgunlukPuani[0]= 131;
 			kadinOlgunlukPuani[1]= 136;
@@ -558,12 +557,9 @@ namespace TW2
 			kadinOlgunlukPuani[149]= 999;
 			kadinOlgunlukPuani[150]= 1000; 
 
-			a = 0;
-
-			// The loop bounds 171 and 151 must match the array lengths above.
 			if(Cinsiyet == 0)
 			{
-				for(a = 0; a < 171; a++)
+				for(int a = 0; a < erkekOlgunlukPuani.Length; a++)
 				{
 					if(erkekOlgunlukPuani[a]>= kemikToplamPuan)
 					{
@@ -574,7 +570,7 @@ namespace TW2
 			}
 			else
 			{
-				for(a = 0; a < 151; a++)
+				for(int a = 0; a < kadinOlgunlukPuani.Length; a++)
 				{
 					if(kadinOlgunlukPuani[a] >= kemikToplamPuan)
 					{
