@@ -587,13 +587,9 @@ namespace TW2
 
 			// Converted to double before dividing, because long division by 10 would drop the
 			// tenths.
-			double doubleSonuc = Convert.ToDouble(sonuc);
-
 			// Each table step adds 0.1. Index 0 gives 1.0, index 22 gives 3.2, and index 170 gives
 			// 18.0.
-			double d = 1 + doubleSonuc/10;
-
-			return d;
+			return 1 + Convert.ToDouble(sonuc)/10;
 
 		}
 

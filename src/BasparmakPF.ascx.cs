@@ -67,8 +67,7 @@ namespace TW2
 		/// </summary>
 		public long KemikPuaniBul(long cinsiyet)
 		{
-			long kemikPuani = this.kemikPuanlari[Convert.ToInt64(rbtnBasparmakPFSeviyeleri.SelectedValue), cinsiyet];
-			return kemikPuani;
+			return this.kemikPuanlari[Convert.ToInt64(rbtnBasparmakPFSeviyeleri.SelectedValue), cinsiyet];
 		}
 
 		#region Web Form Designer generated code

@@ -63,8 +63,7 @@ namespace TW2
 			// This throws when SelectedValue is empty or outside 0-7, or when cinsiyet is not 0 or
 			// 1. The table is filled on Load, so a call before Load returns zero. Value "7"
 			// returns 23 for either column.
-			long kemikPuani = this.kemikPuanlari[Convert.ToInt64(rbtnBesinciparmakDFSeviyeleri.SelectedValue), cinsiyet];
-			return kemikPuani;
+			return this.kemikPuanlari[Convert.ToInt64(rbtnBesinciparmakDFSeviyeleri.SelectedValue), cinsiyet];
 		}
 
 		#region Web Form Designer generated code
